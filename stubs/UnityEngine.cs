@@ -135,7 +135,7 @@ namespace UnityEngine {
 		// and Update; an inactive object gets no message.
 		public void SendMessage (string methodName) {
 			if (!activeSelf) return;
-			foreach (Component bilesen in bilesenler.ToArray()) {
+			foreach (Component bilesen in bilesenler) {
 				MethodInfo metod = bilesen.GetType().GetMethod(methodName,
 					BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 				if (metod != null) metod.Invoke(bilesen, BindingFlags.DoNotWrapExceptions, null, null, null);
