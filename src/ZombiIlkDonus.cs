@@ -8,7 +8,7 @@ public class ZombiIlkDonus : MonoBehaviour {
 		// 0 to 359.
 		int randAciDon=Random.Range(0,360);
 		// Only the Y axis is randomised, so zombies stay upright and just face different ways.
-		this.transform.rotation = Quaternion.EulerAngles (new Vector3(0,randAciDon,0));
+		this.transform.rotation = Quaternion.Euler (new Vector3(0,randAciDon,0));
 	}
 	
 	// Update is called once per frame

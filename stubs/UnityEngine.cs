@@ -32,11 +32,12 @@ namespace UnityEngine {
 				a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
 		}
 
-		// The angles are in radians; they turn about Z, then X, then Y.
-		public static Quaternion EulerAngles (Vector3 euler) {
-			Quaternion z = new Quaternion(0f, 0f, (float)Math.Sin(euler.z / 2), (float)Math.Cos(euler.z / 2));
-			Quaternion x = new Quaternion((float)Math.Sin(euler.x / 2), 0f, 0f, (float)Math.Cos(euler.x / 2));
-			Quaternion y = new Quaternion(0f, (float)Math.Sin(euler.y / 2), 0f, (float)Math.Cos(euler.y / 2));
+		// The angles are in degrees; they turn about Z, then X, then Y.
+		public static Quaternion Euler (Vector3 euler) {
+			double r = Math.PI / 360;
+			Quaternion z = new Quaternion(0f, 0f, (float)Math.Sin(euler.z * r), (float)Math.Cos(euler.z * r));
+			Quaternion x = new Quaternion((float)Math.Sin(euler.x * r), 0f, 0f, (float)Math.Cos(euler.x * r));
+			Quaternion y = new Quaternion(0f, (float)Math.Sin(euler.y * r), 0f, (float)Math.Cos(euler.y * r));
 			return y * x * z;
 		}
 	}
@@ -95,8 +96,7 @@ namespace UnityEngine {
 
 		// Degrees, about the object's own axes.
 		public void Rotate (float xAngle, float yAngle, float zAngle) {
-			float r = (float)(Math.PI / 180);
-			rotation = rotation * Quaternion.EulerAngles(new Vector3(xAngle * r, yAngle * r, zAngle * r));
+			rotation = rotation * Quaternion.Euler(new Vector3(xAngle, yAngle, zAngle));
 		}
 	}
 

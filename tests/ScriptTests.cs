@@ -129,6 +129,11 @@ public class ZombiIlkDonusTests {
 
 		Assert.All(yonler, q => { Assert.Equal(0f, q.x); Assert.Equal(0f, q.z); });
 		Assert.True(yonler.Select(q => q.y).Distinct().Count() > 1);
+		// The yaw is a whole degree, 0 to 359.
+		Assert.All(yonler, q => {
+			double derece = (2 * Math.Atan2(q.y, q.w) * 180 / Math.PI + 360) % 360;
+			Assert.Equal(Math.Round(derece), derece, 2);
+		});
 	}
 }
 
