@@ -16,7 +16,7 @@ public class SahneAc : MonoBehaviour {
 		// again.
 		enSonAcilan = PlayerPrefs.GetInt("enSonAcilan");
 		// The settings icon stays hidden until a level actually starts loading.
-		settingIcon.gameObject.SetActive(false);
+		settingIcon.SetActive(false);
 	}
 	
 	/// <summary>
